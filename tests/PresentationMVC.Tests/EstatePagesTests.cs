@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace PresentationMVC.Tests
+{
+    // The Estate pages over HTTP, against the site as scripts/test.sh serves it (ESTATE_SITE_URL).
+    public class EstatePagesTests : IDisposable
+    {
+        readonly HttpClient client;
+
+        public EstatePagesTests()
+        {
+            var url = Environment.GetEnvironmentVariable("ESTATE_SITE_URL");
+            Assert.False(string.IsNullOrEmpty(url), "ESTATE_SITE_URL names the site under test");
+            client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }) { BaseAddress = new Uri(url) };
+        }
+
+        public void Dispose()
+        {
+            client.Dispose();
+        }
+
+        [Fact]
+        public void ListShowsEveryRowWithItsLinks()
+        {
+            var first = Create(Unique("list"), false);
+            var second = Create(Unique("list"), true);
+
+            var list = Get("/Estate");
+
+            Assert.Equal(new[] { first.Item2, "False" }, Cells(list, first.Item1));
+            Assert.Equal(new[] { second.Item2, "True" }, Cells(list, second.Item1));
+            Assert.Contains("href=\"/Estate/Edit/" + first.Item1 + "\"", list);
+        }
+
+        [Fact]
+        public void DetailsShowsThatRow()
+        {
+            var shown = Create(Unique("details"), true);
+            var other = Create(Unique("details"), false);
+
+            var details = Get("/Estate/Details/" + shown.Item1);
+
+            Assert.Contains(shown.Item2, details);
+            Assert.Contains("True", details);
+            Assert.DoesNotContain(other.Item2, details);
+        }
+
+        [Fact]
+        public void CreateRedirectsToTheListThatShowsTheNewRow()
+        {
+            var description = Unique("create");
+
+            var response = Post("/Estate/Create", Form(description, false));
+
+            Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+            Assert.Contains(description, Get(response.Headers.Location.OriginalString));
+        }
+
+        [Fact]
+        public void CreateWithEmptyDescriptionShowsTheErrorAndAddsNoRow()
+        {
+            var rows = Rows(Get("/Estate")).Count;
+
+            var response = Post("/Estate/Create", Form("", false));
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            Assert.Contains("field-validation-error", Body(response));
+            Assert.Equal(rows, Rows(Get("/Estate")).Count);
+        }
+
+        [Fact]
+        public void EditChangesTheRow()
+        {
+            var row = Create(Unique("edit"), false);
+            var changed = Unique("edited");
+
+            var response = Post("/Estate/Edit/" + row.Item1, Form(changed, true));
+
+            Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+            Assert.Equal(new[] { changed, "True" }, Cells(Get("/Estate"), row.Item1));
+        }
+
+        [Fact]
+        public void EditWithEmptyDescriptionLeavesTheRowAsItWas()
+        {
+            var row = Create(Unique("kept"), false);
+
+            var response = Post("/Estate/Edit/" + row.Item1, Form("", true));
+
+            Assert.Contains("field-validation-error", Body(response));
+            Assert.Equal(new[] { row.Item2, "False" }, Cells(Get("/Estate"), row.Item1));
+        }
+
+        // Creates a row through the site and returns its id, read from the list, and description.
+        Tuple<string, string> Create(string description, bool isDeleted)
+        {
+            Assert.Equal(HttpStatusCode.Found, Post("/Estate/Create", Form(description, isDeleted)).StatusCode);
+            foreach (var row in Rows(Get("/Estate")))
+            {
+                if (row.Value[1] == description)
+                {
+                    return Tuple.Create(row.Key, description);
+                }
+            }
+            throw new Exception("The list does not show " + description);
+        }
+
+        static string Unique(string prefix)
+        {
+            return prefix + " " + Guid.NewGuid().ToString("N");
+        }
+
+        // The form as the Create and Edit views post it: a checked box sends true before its hidden false.
+        static FormUrlEncodedContent Form(string description, bool isDeleted)
+        {
+            var fields = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("DESCRIPTION", description) };
+            if (isDeleted)
+            {
+                fields.Add(new KeyValuePair<string, string>("IS_DELETED", "true"));
+            }
+            fields.Add(new KeyValuePair<string, string>("IS_DELETED", "false"));
+            return new FormUrlEncodedContent(fields);
+        }
+
+        // The list's rows by id: the DESCRIPTION and IS_DELETED cells, after the ESTATE_ID cell.
+        static Dictionary<string, string[]> Rows(string list)
+        {
+            var rows = new Dictionary<string, string[]>();
+            foreach (Match row in Regex.Matches(list, @"<tr>\s*<td>.*?</td>\s*<td>(\d+)</td>\s*<td>(.*?)</td>\s*<td>(.*?)</td>\s*</tr>", RegexOptions.Singleline))
+            {
+                rows.Add(row.Groups[1].Value, new[] { row.Groups[1].Value, WebUtility.HtmlDecode(row.Groups[2].Value), row.Groups[3].Value });
+            }
+            return rows;
+        }
+
+        static string[] Cells(string list, string id)
+        {
+            var cells = Rows(list)[id];
+            return new[] { cells[1], cells[2] };
+        }
+
+        string Get(string path)
+        {
+            var response = client.GetAsync(path).Result;
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            return Body(response);
+        }
+
+        static string Body(HttpResponseMessage response)
+        {
+            return response.Content.ReadAsStringAsync().Result;
+        }
+
+        HttpResponseMessage Post(string path, HttpContent form)
+        {
+            return client.PostAsync(path, form).Result;
+        }
+    }
+}
