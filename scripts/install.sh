@@ -10,6 +10,6 @@ for p in $packages; do
 done
 if [ -n "$missing" ]; then
   apt-get update
-  DEBIAN_FRONTEND=noninteractive apt-get install -y --no-install-recommends $missing
+  DEBIAN_FRONTEND=noninteractive apt-get install -y $missing
 fi
 command -v dotnet >/dev/null || { echo "install.sh: the .NET SDK (dotnet) is needed to build" >&2; exit 1; }
