@@ -10,6 +10,9 @@ build "$root/tests/PresentationMVC.Tests/PresentationMVC.Tests.csproj"
 
 work=$(mktemp -d)
 chmod 755 "$work"
+status=1
+# A passing run leaves nothing behind; a failing one keeps its logs and database in $work.
+trap 'stop_all; [ "$status" != 0 ] || rm -rf "$work"' EXIT
 # The site as built, pointed at this run's database.
 mkdir "$work/site"
 cp -r "$root/src/PresentationMVC/bin" "$root/src/PresentationMVC/Views" "$root/src/PresentationMVC/Global.asax" "$work/site/"
@@ -27,6 +30,7 @@ passed=$(sed -n 's/.* passed="\([0-9]*\)".*/\1/p' <<<"$summary")
 failed=$(sed -n 's/.* failed="\([0-9]*\)".*/\1/p' <<<"$summary")
 if [ -z "$passed" ]; then
   echo "no xunit result; see $work" >&2
+  status=1
   exit 1
 fi
 echo "$passed passed, $failed failed"

@@ -2,7 +2,6 @@
 // SQL Server's "2008" provider manifest, so that the model's store types stay as they are, and turns
 // the command trees of queries, inserts and updates into PostgreSQL commands for Npgsql.
 using System;
-using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.Common.CommandTrees;
 using System.Data.Metadata.Edm;
