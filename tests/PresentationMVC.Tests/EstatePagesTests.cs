@@ -27,27 +27,31 @@ namespace PresentationMVC.Tests
         [Fact]
         public void ListShowsEveryRowWithItsLinks()
         {
-            var first = Create(Unique("list"), false);
-            var second = Create(Unique("list"), true);
+            var first = Unique("list");
+            var second = Unique("list");
+            var firstId = Create(first, false);
+            var secondId = Create(second, true);
 
             var list = Get("/Estate");
 
-            Assert.Equal(new[] { first.Item2, "False" }, Cells(list, first.Item1));
-            Assert.Equal(new[] { second.Item2, "True" }, Cells(list, second.Item1));
-            Assert.Contains("href=\"/Estate/Edit/" + first.Item1 + "\"", list);
+            Assert.Equal(new[] { first, "False" }, Rows(list)[firstId]);
+            Assert.Equal(new[] { second, "True" }, Rows(list)[secondId]);
+            Assert.Contains("href=\"/Estate/Edit/" + firstId + "\"", list);
         }
 
         [Fact]
         public void DetailsShowsThatRow()
         {
-            var shown = Create(Unique("details"), true);
-            var other = Create(Unique("details"), false);
+            var shown = Unique("details");
+            var other = Unique("details");
+            var id = Create(shown, true);
+            Create(other, false);
 
-            var details = Get("/Estate/Details/" + shown.Item1);
+            var details = Get("/Estate/Details/" + id);
 
-            Assert.Contains(shown.Item2, details);
+            Assert.Contains(shown, details);
             Assert.Contains("True", details);
-            Assert.DoesNotContain(other.Item2, details);
+            Assert.DoesNotContain(other, details);
         }
 
         [Fact]
@@ -76,35 +80,36 @@ namespace PresentationMVC.Tests
         [Fact]
         public void EditChangesTheRow()
         {
-            var row = Create(Unique("edit"), false);
+            var id = Create(Unique("edit"), false);
             var changed = Unique("edited");
 
-            var response = Post("/Estate/Edit/" + row.Item1, Form(changed, true));
+            var response = Post("/Estate/Edit/" + id, Form(changed, true));
 
             Assert.Equal(HttpStatusCode.Found, response.StatusCode);
-            Assert.Equal(new[] { changed, "True" }, Cells(Get("/Estate"), row.Item1));
+            Assert.Equal(new[] { changed, "True" }, Rows(Get("/Estate"))[id]);
         }
 
         [Fact]
         public void EditWithEmptyDescriptionLeavesTheRowAsItWas()
         {
-            var row = Create(Unique("kept"), false);
+            var description = Unique("kept");
+            var id = Create(description, false);
 
-            var response = Post("/Estate/Edit/" + row.Item1, Form("", true));
+            var response = Post("/Estate/Edit/" + id, Form("", true));
 
             Assert.Contains("field-validation-error", Body(response));
-            Assert.Equal(new[] { row.Item2, "False" }, Cells(Get("/Estate"), row.Item1));
+            Assert.Equal(new[] { description, "False" }, Rows(Get("/Estate"))[id]);
         }
 
-        // Creates a row through the site and returns its id, read from the list, and description.
-        Tuple<string, string> Create(string description, bool isDeleted)
+        // Creates a row through the site and returns its id, read from the list.
+        string Create(string description, bool isDeleted)
         {
             Assert.Equal(HttpStatusCode.Found, Post("/Estate/Create", Form(description, isDeleted)).StatusCode);
             foreach (var row in Rows(Get("/Estate")))
             {
-                if (row.Value[1] == description)
+                if (row.Value[0] == description)
                 {
-                    return Tuple.Create(row.Key, description);
+                    return row.Key;
                 }
             }
             throw new Exception("The list does not show " + description);
@@ -133,15 +138,9 @@ namespace PresentationMVC.Tests
             var rows = new Dictionary<string, string[]>();
             foreach (Match row in Regex.Matches(list, @"<tr>\s*<td>.*?</td>\s*<td>(\d+)</td>\s*<td>(.*?)</td>\s*<td>(.*?)</td>\s*</tr>", RegexOptions.Singleline))
             {
-                rows.Add(row.Groups[1].Value, new[] { row.Groups[1].Value, WebUtility.HtmlDecode(row.Groups[2].Value), row.Groups[3].Value });
+                rows.Add(row.Groups[1].Value, new[] { WebUtility.HtmlDecode(row.Groups[2].Value), row.Groups[3].Value });
             }
             return rows;
-        }
-
-        static string[] Cells(string list, string id)
-        {
-            var cells = Rows(list)[id];
-            return new[] { cells[1], cells[2] };
         }
 
         string Get(string path)
