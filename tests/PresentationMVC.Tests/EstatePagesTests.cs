@@ -101,6 +101,16 @@ namespace PresentationMVC.Tests
             Assert.Equal(new[] { description, "False" }, Rows(Get("/Estate"))[id]);
         }
 
+        [Fact]
+        public void DetailsAndEditOfAMissingRowAreNotFound()
+        {
+            var missing = int.MaxValue.ToString();
+
+            Assert.Equal(HttpStatusCode.NotFound, client.GetAsync("/Estate/Details/" + missing).Result.StatusCode);
+            Assert.Equal(HttpStatusCode.NotFound, client.GetAsync("/Estate/Edit/" + missing).Result.StatusCode);
+            Assert.Equal(HttpStatusCode.NotFound, Post("/Estate/Edit/" + missing, Form(Unique("missing"), false)).StatusCode);
+        }
+
         // Creates a row through the site and returns its id, read from the list.
         string Create(string description, bool isDeleted)
         {

@@ -28,6 +28,7 @@ namespace PresentationMVC.Controllers
         public ActionResult Details(int id)
         {
             var ESTATE = ctx.ESTATEs.SingleOrDefault(m => m.ESTATE_ID == id); 
+            if (ESTATE == null) return HttpNotFound();
             return View(ESTATE);
         }
 
@@ -48,18 +49,19 @@ namespace PresentationMVC.Controllers
         [HttpPost()]
         public ActionResult Create(FormCollection collection)
         {
+            var eSTATE = new ESTATE();
             try
             {
-                var eSTATE = new ESTATE();
                 UpdateModel(eSTATE);
 
                 ctx.ESTATEs.AddObject(eSTATE);
                 ctx.SaveChanges();
                 return RedirectToAction("Index");
             }
-            catch
+            catch (Exception ex)
             {
-                return View();
+                ModelState.AddModelError("", ex.Message);
+                return View(eSTATE);
             }
         }
 
@@ -69,6 +71,7 @@ namespace PresentationMVC.Controllers
         public ActionResult Edit(int id)
         {
             var eSTATE = ctx.ESTATEs.SingleOrDefault(m => m.ESTATE_ID == id); 
+            if (eSTATE == null) return HttpNotFound();
             return View(eSTATE);
         }
 
@@ -78,17 +81,19 @@ namespace PresentationMVC.Controllers
         [HttpPost()]
         public ActionResult Edit(int id, FormCollection collection)
         {
+            var eSTATE = ctx.ESTATEs.SingleOrDefault(m => m.ESTATE_ID == id); 
+            if (eSTATE == null) return HttpNotFound();
             try
             {
-                var eSTATE = ctx.ESTATEs.SingleOrDefault(m => m.ESTATE_ID == id); 
                 UpdateModel(eSTATE);
 
                 ctx.SaveChanges();
                 return RedirectToAction("Index");
             }
-            catch
+            catch (Exception ex)
             {
-                return View();
+                ModelState.AddModelError("", ex.Message);
+                return View(eSTATE);
             }
         }
 
