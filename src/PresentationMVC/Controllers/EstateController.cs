@@ -38,8 +38,8 @@ namespace PresentationMVC.Controllers
         public ActionResult Create()
         {
 
-            var veCountry = new ESTATE();
-            return View(veCountry);
+            var eSTATE = new ESTATE();
+            return View(eSTATE);
         }
 
 
